@@ -11,6 +11,11 @@ namespace BaseDbf
     {
         private int currentRecNo;
 
+        public dbfReadProgressEventArgs(int currentRecNo)
+        {
+            this.currentRecNo = currentRecNo;
+        }
+
         /// <summary>
         /// Read-only, so handlers cannot alter the reported record number.
         /// </summary>

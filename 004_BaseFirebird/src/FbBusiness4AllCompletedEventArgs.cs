@@ -16,10 +16,17 @@ namespace BaseFirebird
 
         protected Exception _Ex;
 
-        public DataSetEnhanced DataSet { get; }
+        public FbBusiness4AllCompletedEventArgs(DataSetEnhanced oDs, bool bOk, Exception ex)
+        {
+            this._oDs = oDs;
+            this._Ok = bOk;
+            this._Ex = ex;
+        }
 
-        public bool Ok { get; }
+        public DataSetEnhanced DataSet { get { return this._oDs; } }
 
-        public Exception Exception { get; }
+        public bool Ok { get { return this._Ok; } }
+
+        public Exception Exception { get { return this._Ex; } }
     }
 }

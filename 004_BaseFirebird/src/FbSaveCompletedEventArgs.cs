@@ -11,8 +11,14 @@ namespace BaseFirebird
 
         protected Exception _Ex;
 
-        public bool Ok { get; }
+        public FbSaveCompletedEventArgs(bool bOk, Exception ex)
+        {
+            this._bOk = bOk;
+            this._Ex = ex;
+        }
 
-        public Exception Exception { get; }
+        public bool Ok { get { return this._bOk; } }
+
+        public Exception Exception { get { return this._Ex; } }
     }
 }

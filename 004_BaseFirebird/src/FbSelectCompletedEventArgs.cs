@@ -15,10 +15,17 @@ namespace BaseFirebird
 
         protected object _oTag;
 
-        public DataSetEnhanced DataSet { get; }
+        public FbSelectCompletedEventArgs(DataSetEnhanced oDs, Exception ex, object oTag)
+        {
+            this._oDs = oDs;
+            this._Ex = ex;
+            this._oTag = oTag;
+        }
 
-        public Exception Exception { get; }
+        public DataSetEnhanced DataSet { get { return this._oDs; } }
 
-        public object Tag { get; }
+        public Exception Exception { get { return this._Ex; } }
+
+        public object Tag { get { return this._oTag; } }
     }
 }

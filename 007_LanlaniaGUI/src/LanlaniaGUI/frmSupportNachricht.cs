@@ -2,10 +2,7 @@ namespace LanlaniaGUI
 {
 	using System.Windows.Forms;
 	using System.IO.Compression;
-	using Infragistics.Shared;
-	using Infragistics.Win.UltraWinGrid;
 	using Infragistics.Win.UltraWinToolbars;
-	using Infragistics.Win.UltraWinEditors;
 	using Lanlania;
 
 	public class frmSupportNachricht : frmLanlania

@@ -1,0 +1,9 @@
+namespace Base
+{
+    /// <summary>
+    /// Basis der Geschäftslogik.
+    /// </summary>
+    public class BaseBusiness4All
+    {
+    }
+}

@@ -1,0 +1,11 @@
+using System.Data;
+
+namespace Base
+{
+    /// <summary>
+    /// Erweitertes DataSet.
+    /// </summary>
+    public class DataSetEnhanced : DataSet
+    {
+    }
+}

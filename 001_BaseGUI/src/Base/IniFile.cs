@@ -1,0 +1,9 @@
+namespace Base
+{
+    /// <summary>
+    /// Verweis auf eine Ini-Datei.
+    /// </summary>
+    public class IniFile
+    {
+    }
+}

@@ -1,0 +1,11 @@
+using System.Windows.Forms;
+
+namespace BaseInfragistics
+{
+    /// <summary>
+    /// Gruppenrahmen.
+    /// </summary>
+    public class ugbEnhanced : GroupBox
+    {
+    }
+}

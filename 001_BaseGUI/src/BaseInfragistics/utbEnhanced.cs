@@ -1,0 +1,11 @@
+using System.ComponentModel;
+
+namespace BaseInfragistics
+{
+    /// <summary>
+    /// Toolbar-Manager.
+    /// </summary>
+    public class utbEnhanced : Component
+    {
+    }
+}

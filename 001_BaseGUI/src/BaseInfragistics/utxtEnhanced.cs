@@ -1,0 +1,11 @@
+using System.Windows.Forms;
+
+namespace BaseInfragistics
+{
+    /// <summary>
+    /// Textfeld.
+    /// </summary>
+    public class utxtEnhanced : TextBox
+    {
+    }
+}

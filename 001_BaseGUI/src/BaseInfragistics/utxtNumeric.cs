@@ -1,0 +1,11 @@
+using System.Windows.Forms;
+
+namespace BaseInfragistics
+{
+    /// <summary>
+    /// Textfeld für Zahlen.
+    /// </summary>
+    public class utxtNumeric : TextBox
+    {
+    }
+}
