@@ -32,10 +32,12 @@ namespace Fristenwaechter
                 //Prüfen, ob Silent-Modus, in dem dann auch keine Fenster auftauchen und Fehlermeldungen ignoriert werden
                 bSilent = Services.GetStartParameterValue("modus").ToUpper() == "SILENT";
 
-                // The UI exception handler is only attached outside silent mode, so in silent mode
-                // unhandled UI-thread exceptions take the default path instead of the dialog.
+                // The UI exception handler is only attached outside silent mode; in silent mode
+                // unhandled UI-thread exceptions are thrown on to the catch blocks below, with no dialog.
                 if (!bSilent)
                     Application.ThreadException += new System.Threading.ThreadExceptionEventHandler(new UnhandledExHandler().OnUnhandledEx);
+                else
+                    Application.SetUnhandledExceptionMode(UnhandledExceptionMode.ThrowException);
 
                 // Settings are loaded after the start parameters are set, because the branch below
                 // tests Base.Settings.StartParameter.
@@ -63,7 +65,7 @@ namespace Fristenwaechter
                 // The error is logged in every mode; only the message box depends on silent mode.
                 Services.WriteErrorLog(exAccess);
             }
-            catch (System.StackOverflowException exMemory)
+            catch (System.OutOfMemoryException exMemory)
             {
                 if (!bSilent)
                     System.Windows.Forms.MessageBox.Show("Bitte wenden Sie sich an den Support." + Environment.NewLine + exMemory.Message, "Speicher voll");
