@@ -18,7 +18,7 @@ namespace Fristenwaechter
         /// Der Haupteinstiegspunkt für die Anwendung.
         /// </summary>
         [STAThread]
-        static void Main(string[] a)
+        static void Main(string[] args)
         {
             // Exceptions thrown inside Application.Run that are not handled by the thread
             // exception handler also land in the catch blocks below.
@@ -26,8 +26,8 @@ namespace Fristenwaechter
             {
                 //Wurden Parameter übergeben, starten wir keine Oberfläche sondern gehen davon aus,
                 //dass automatisch etwas gemacht werden soll
-                if (a.Length > 0)
-                    Services.SetStartParameter(a);
+                if (args.Length > 0)
+                    Services.SetStartParameter(args);
 
                 //Prüfen, ob Silent-Modus, in dem dann auch keine Fenster auftauchen und Fehlermeldungen ignoriert werden
                 bSilent = Services.GetStartParameterValue("modus").ToUpper() == "SILENT";
@@ -111,12 +111,12 @@ namespace Fristenwaechter
 
     class UnhandledExHandler
     {
-        public void OnUnhandledEx(object sender, System.Threading.ThreadExceptionEventArgs t)
+        public void OnUnhandledEx(object sender, System.Threading.ThreadExceptionEventArgs e)
         {
             try
             {
                 //Unbehandelte Exceptions im Dialog anzeigen
-                FW7GUIServices.ShowUnhandledExceptionDialog(t.Exception);
+                FW7GUIServices.ShowUnhandledExceptionDialog(e.Exception);
             }
             catch
             {

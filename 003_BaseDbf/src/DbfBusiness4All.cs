@@ -8,7 +8,7 @@ namespace BaseDbf
         /// Maps a code to a fixed result; codes 74-78, 82, 85, 86 and any unlisted code all give
         /// -1.
         /// </summary>
-        internal static int t(int e) => e switch {
+        internal static int MapCode(int code) => code switch {
             71 => -25,
             80 => -27,
             79 => -23,

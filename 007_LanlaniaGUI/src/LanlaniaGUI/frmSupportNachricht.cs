@@ -11,9 +11,9 @@ namespace LanlaniaGUI
 		/// Maps a fixed set of codes to negative results; every code not listed, including zero,
 		/// falls through to -1.
 		/// </summary>
-		internal static int TranslateCode(int e)
+		internal static int TranslateCode(int code)
 		{
-			switch (e)
+			switch (code)
 			{
 				case 116:
 					return -3;
